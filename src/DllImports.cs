@@ -14,7 +14,7 @@ namespace ShellExt
         /// </summary>
         public const uint FILE_ATTRIBUTE_DIRECTORY = 0x00000010;
 
-        [DllImport("kernel32.dll", EntryPoint = "GetFileAttributes")]
+        [DllImport("kernel32.dll", EntryPoint = "GetFileAttributes", CharSet = CharSet.Unicode)]
         public static extern uint GetFileAttributes([MarshalAs(UnmanagedType.LPTStr)] string lpPathName);
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace ShellExt
         /// into the buffer.
         /// </summary>
         [DllImport("shell32", EntryPoint = "DragQueryFile")]
-        public static extern uint DragQueryFile(uint hDrop, uint iFile, StringBuilder buffer, int cch);
+        public static extern uint DragQueryFile(nint hDrop, uint iFile, StringBuilder buffer, int cch);
 
         [DllImport("user32", EntryPoint = "InsertMenuItem")]
         public static extern int InsertMenuItem(uint hmenu, uint uposition, uint uflags, ref MENUITEMINFO mii);

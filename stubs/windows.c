@@ -13,7 +13,7 @@ unsigned GetFileAttributes(const unsigned short *wide)
 	return stat(path, &st) ? 0xFFFFFFFF : S_ISDIR(st.st_mode) ? 0x10 : 0x80;
 }
 
-unsigned DragQueryFile(unsigned drop, unsigned file, char *buffer, int cch)
+unsigned DragQueryFile(long drop, unsigned file, char *buffer, int cch)
 {
 	char names[4097] = {0};
 	int n = pread(drop, names, 4096, 0);
